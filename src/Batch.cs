@@ -1617,8 +1617,8 @@ namespace POSLinkTest
 		private System.Windows.Forms.Label RT_LB_ECRRefNum;
 
         /// <summary>
-        /// One wait form per control, created once and reused by every click. It is hidden after
-        /// each command rather than closed.
+        /// One wait form per control, created once and reused by every click. It is closed after
+        /// each command.
         /// </summary>
         private WaitForm waitform_sample1 = new WaitForm();
         public Batch()
@@ -1631,7 +1631,7 @@ namespace POSLinkTest
         /// </summary>
         private static volatile int iThreadRunFlag = 0;
         /// <summary>
-        /// Body of the wait-dialog thread. It blocks in ShowDialog until the click handler hides
+        /// Body of the wait-dialog thread. It blocks in ShowDialog until the click handler closes
         /// the dialog.
         /// </summary>
         private void run()
@@ -1641,7 +1641,7 @@ namespace POSLinkTest
                 // This switch is static, so it turns off the cross-thread check for every control
                 // in the process, not only the wait dialog.
                 System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
-                // Set before ShowDialog because ShowDialog blocks until the dialog is hidden. The
+                // Set before ShowDialog because ShowDialog blocks until the dialog is closed. The
                 // click handler waits on this flag.
                 iThreadRunFlag = 1;
                 // ShowDialog throws on a form that is already visible. A disposed form cannot be
@@ -1715,15 +1715,15 @@ namespace POSLinkTest
             POSLink.ProcessTransResult ptr = pl.ProcessTrans();
             while (iThreadRunFlag != 1) ;
             // Gives ShowDialog 100 ms after the flag is set to actually open the dialog before it
-            // is hidden.
+            // is closed.
             System.Threading.Thread.Sleep(100);
-            // Invoke runs the hide on this control's UI thread. Failures to hide are ignored so
+            // Invoke runs the close on this control's UI thread. Failures to close are ignored so
             // the result handling below still runs.
             this.Invoke(new System.Windows.Forms.MethodInvoker(() =>
             {
                 try
                 {
-                    waitform_sample1.Hide();
+                    waitform_sample1.Close();
                 }
                 catch (System.ObjectDisposedException)
                 {
@@ -1807,7 +1807,7 @@ namespace POSLinkTest
                     System.Windows.Forms.MessageBox.Show("Unknown error: bg.BatchResponse is null.");
                 }
             }
-            else if (ptr.Code == POSLink.ProcessTransResultCode.Timeout)
+            else if (ptr.Code == POSLink.ProcessTransResultCode.TimeOut)
             {
                 System.Windows.Forms.MessageBox.Show("Action Timeout.");
             }

@@ -217,10 +217,10 @@ namespace POSLinkTest
 
         private void bt_cancel_Click(object sender, EventArgs e)
         {
-            // Cancel only hides the form. The stored value and every field keep what they held
+            // Cancel only closes the form. The stored value and every field keep what they held
             // before, so getValue still returns the result of the last OK, or whatever setValue
             // last stored.
-            this.Hide();
+            this.Close();
         }
 
         /// <summary>
@@ -739,9 +739,9 @@ namespace POSLinkTest
 
             // Saved only on OK. If nothing is filled, the value becomes an empty string, not null.
             _extDataValue = extData.ToString();
-            // The form is hidden rather than closed, so the caller can read getValue afterwards
+            // Closing a dialog does not dispose it, so the caller can read getValue afterwards
             // and show the same instance again with the earlier entries still in place.
-            this.Hide();
+            this.Close();
         }
 
         /// <summary>

@@ -310,9 +310,9 @@ namespace POSLinkTest
             // Invoke waits until the UI thread has run the empty method, so the steps below start
             // only after the UI thread has processed pending messages.
             this.Invoke(del);
-            // The wait form is hidden before any message box appears, so an error dialog is never
+            // The wait form is closed before any message box appears, so an error dialog is never
             // covered by the wait window.
-            waitform_sample1.Hide();
+            waitform_sample1.Close();
             //Handle ProcessTrans Results
             if (result.Code == ProcessTransResultCode.OK)
             {

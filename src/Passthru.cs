@@ -591,20 +591,20 @@ namespace POSLinkTest
             TB_Passthru.Text += input;
         }
         /// <summary>
-        /// Saves the built string and hides the form instead of closing it. The caller can then
+        /// Saves the built string and closes the dialog, which does not dispose it. The caller can then
         /// still call getValue, and the same instance can be shown again.
         /// </summary>
         private void BT_OK_Click(object sender, EventArgs e)
         {
             _passthruData = TB_Passthru.Text;
-            Hide();
+            Close();
         }
         /// <summary>
-        /// Hides without touching _passthruData, so the previously saved value is kept.
+        /// Closes without touching _passthruData, so the previously saved value is kept.
         /// </summary>
         private void BT_Cancel_Click(object sender, EventArgs e)
         {
-            Hide();
+            Close();
         }
     }
 }

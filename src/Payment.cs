@@ -55,10 +55,10 @@ namespace POSLinkTest
 
             result = pg.ProcessTrans();                                                    //Start Processing Transaction
 
-            // Invoke blocks until the UI thread has run the callback, so the wait form is hidden
+            // Invoke blocks until the UI thread has run the callback, so the wait form is closed
             // only once the UI thread is handling messages again.
             this.Invoke(del);
-            waitform_sample1.Hide();
+            waitform_sample1.Close();
             
 
             if (result.Code == ProcessTransResultCode.OK)
@@ -100,7 +100,7 @@ namespace POSLinkTest
 
 
             }
-            else if (result.Code == ProcessTransResultCode.TransTimeOut)
+            else if (result.Code == ProcessTransResultCode.TimeOut)
             {
                 // Action Timeout.
                 MessageBox.Show("Action Timeout.");
@@ -334,7 +334,7 @@ namespace POSLinkTest
             pg.CancelTrans();
 
 
-            // Cancelling only asks POSLink to stop. Run1 still receives the result and hides the
+            // Cancelling only asks POSLink to stop. Run1 still receives the result and closes the
             // wait form.
             if (this.waitform_sample1.Visible == true)
             {

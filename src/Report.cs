@@ -18,7 +18,7 @@ namespace POSLinkTest
         /// </summary>
         static volatile private int iThreadRunFlag = 0;
         /// <summary>
-        /// Runs on its own STA thread and blocks in ShowDialog until the click handler hides the
+        /// Runs on its own STA thread and blocks in ShowDialog until the click handler closes the
         /// dialog.
         /// </summary>
         private void run()
@@ -91,16 +91,16 @@ namespace POSLinkTest
             ProcessTransResult result = posLink.ProcessTrans();
             while (iThreadRunFlag != 1) ;
             // The flag is set just before ShowDialog, so this short pause gives the dialog time to
-            // become visible before Hide is sent to it.
+            // become visible before Close is sent to it.
             System.Threading.Thread.Sleep(100);
-            // The wait dialog belongs to the other thread, so it is hidden through Invoke; if it
+            // The wait dialog belongs to the other thread, so it is closed through Invoke; if it
             // was already disposed or not yet shown, the exception is swallowed and the report
             // still shows.
             this.Invoke((MethodInvoker)delegate
             {
                 try
                 {
-                    waitform_sample1.Hide();
+                    waitform_sample1.Close();
                 }
                 catch(ObjectDisposedException) { }
                 catch (InvalidOperationException) { }

@@ -101,7 +101,7 @@ namespace POSLinkTest
         /// </summary>
         private void Button_Cancel_Click(object sender, EventArgs e)
         {
-            Hide();
+            Close();
         }
 
         /// <summary>
@@ -196,9 +196,9 @@ namespace POSLinkTest
             {
                 m_ReceiptTrailer5 = TextBox_ReceiptTrailer5.Text;
             }
-            // Hide keeps the form and its fields alive, so the getters still return these values
+            // Closing a dialog keeps the form and its fields alive, so the getters still return these values
             // after the dialog closes.
-            Hide();
+            Close();
         }
         private string m_TID;
         private string m_MID;
