@@ -64,7 +64,15 @@ namespace POSLinkTest.Tests
 
         protected static void Set(object owner, string name, string text) { Get<Control>(owner, name).Text = text; }
 
-        protected static void Click(object owner, string name) { Get<Button>(owner, name).PerformClick(); }
+        /// <summary>Clicks the button, choosing first the tab pages that it sits on, as a user would.</summary>
+        protected static void Click(object owner, string name)
+        {
+            Button button = Get<Button>(owner, name);
+            for (Control c = button; c.Parent != null; c = c.Parent)
+                if (c is TabPage)
+                    ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+            button.PerformClick();
+        }
 
         /// <summary>Pumps messages until done() holds, and fails after the time given.</summary>
         protected static void Pump(Func<bool> done, int milliseconds = 15000)
@@ -90,21 +98,35 @@ namespace POSLinkTest.Tests
         /// Runs act on the message loop once a visible form of type T opens (a modal dialog, a
         /// message box), so the test can answer it as a user would.
         /// </summary>
-        protected static System.Windows.Forms.Timer WhenOpen<T>(Action<T> act) where T : Form
+        protected static void WhenOpen<T>(Action<T> act) where T : Form
+        {
+            When(f => f is T, f => act((T)f));
+        }
+
+        /// <summary>Closes the next message box that opens, and hands on its text.</summary>
+        protected static void WhenMessage(Action<string> seen)
+        {
+            When(f => f.GetType().Name == "MessageBoxForm", f =>
+            {
+                seen((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
+                f.Close();
+            });
+        }
+
+        static void When(Func<Form, bool> match, Action<Form> act)
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += delegate
             {
                 foreach (Form f in Application.OpenForms)
-                    if (f is T && f.Visible)
+                    if (f.Visible && match(f))
                     {
                         timer.Stop();
-                        act((T)f);
+                        act(f);
                         return;
                     }
             };
             timer.Start();
-            return timer;
         }
     }
 }
