@@ -212,7 +212,13 @@ namespace POSLink
                 if (value != null && value.ToString() != "")
                     sb.Append(Wire.Line(f.Name, value.ToString()));
             }
-            return sb.Append("END\n").ToString();
+            return sb.Append(Attachment()).Append("END\n").ToString();
+        }
+
+        /// <summary>What the request sends beside its fields (an image's bytes).</summary>
+        internal virtual string Attachment()
+        {
+            return "";
         }
 
         public int ParseTransType(string text) { return Codes.Parse(TransTypes, text); }
@@ -276,6 +282,16 @@ namespace POSLink
             PrintCopy = "", PrintData = "", DisplayMessage2 = "", TopDown = "", TaxLine = "", TotalLine = "", ImageDescription = "", Token = "",
             TokenCommand = "", ItemData = "", SigSavePath = "";
         internal override string Kind { get { return "MANAGE"; } }
+
+        /// <summary>UPDATEIMAGE sends the bytes of the file at ImagePath; a missing file sends nothing.</summary>
+        internal override string Attachment()
+        {
+            if (TransType < 0 || Codes.Manages[TransType] != "UPDATEIMAGE")
+                return "";
+            if (!File.Exists(ImagePath))
+                throw new FileNotFoundException("The image file \"" + ImagePath + "\" is not there; nothing was sent.");
+            return Wire.Line("ImageData", Convert.ToBase64String(File.ReadAllBytes(ImagePath)));
+        }
         internal override string[] TransTypes { get { return Codes.Manages; } }
         public int ParseTrans(string text) { return Codes.Parse(Codes.Payments, text); }
     }
@@ -345,28 +361,166 @@ namespace POSLink
         BatchRequest batch;
         ReportRequest report;
         volatile int status = -1;
+        TcpClient link;
 
         public PaymentRequest PaymentRequest { get { return payment; } set { payment = value; last = value; } }
         public ManageRequest ManageRequest { get { return manage; } set { manage = value; last = value; } }
         public BatchRequest BatchRequest { get { return batch; } set { batch = value; last = value; } }
         public ReportRequest ReportRequest { get { return report; } set { report = value; last = value; } }
 
-        /// <summary>The status the terminal last reported for the transaction under way, or -1.</summary>
+        /// <summary>
+        /// The status the terminal last reported for the transaction under way, or -1. It takes a
+        /// moment, as a query of the terminal does, so that a caller's polling loop does not spin.
+        /// </summary>
         public int GetReportedStatus()
         {
+            System.Threading.Thread.Sleep(20);
             return status;
         }
 
+        /// <summary>Tells the terminal to stop the transaction under way; with none, does nothing.</summary>
         public void CancelTrans()
         {
+            lock (this)
+                if (link != null)
+                    try
+                    {
+                        byte[] cancel = Encoding.UTF8.GetBytes("CANCEL\n");
+                        link.GetStream().Write(cancel, 0, cancel.Length);
+                    }
+                    catch (Exception) { }
         }
 
+        /// <summary>
+        /// Sends the request that was set last and fills its response from the answer; logs the
+        /// exchange as LogManagement last saved it.
+        /// </summary>
         public ProcessTransResult ProcessTrans()
         {
+            LogManagement log = LogManagement.Load();
             ProcessTransResult result = new ProcessTransResult();
-            result.Code = ProcessTransResultCode.ERROR;
-            result.Msg = "No terminal link is there yet.";
+            string answer = "";
+            try
+            {
+                answer = Exchange(result);
+            }
+            catch (SocketException e)
+            {
+                result.Code = ProcessTransResultCode.ERROR;
+                result.Msg = "Connection to the terminal at " + CommSetting.DestIP + ":" + CommSetting.DestPort + " failed: " + e.Message;
+            }
+            catch (IOException e)
+            {
+                result.Code = result.Code == ProcessTransResultCode.TimeOut ? result.Code : ProcessTransResultCode.ERROR;
+                result.Msg = result.Code == ProcessTransResultCode.TimeOut ? "No answer from the terminal within " + CommSetting.TimeOut + " ms."
+                    : "The connection to the terminal broke: " + e.Message;
+            }
+            finally
+            {
+                status = -1;
+            }
+            log.Write(false, "Request: " + (last == null ? "" : last.Kind) + "\n" + sent + "Answer: " + result.Code + "\n" + answer);
+            if (result.Code != ProcessTransResultCode.OK)
+                log.Write(true, result.Code + ": " + result.Msg);
             return result;
+        }
+
+        string sent = "";
+
+        string Exchange(ProcessTransResult result)
+        {
+            int port, timeout;
+            sent = "";
+            result.Code = ProcessTransResultCode.ERROR;
+            if (last == null)
+                result.Msg = "No request was set.";
+            else if (CommSetting.CommType != "TCP")
+                result.Msg = "CommType " + CommSetting.CommType + " is not available: this POSLink reaches the terminal over TCP only.";
+            else if (!int.TryParse(CommSetting.DestPort, out port))
+                result.Msg = "DestPort \"" + CommSetting.DestPort + "\" is not a port number.";
+            else
+            {
+                try
+                {
+                    sent = last.Encode();
+                }
+                catch (IOException e)
+                {
+                    result.Msg = e.Message;
+                    return "";
+                }
+                if (!int.TryParse(CommSetting.TimeOut, out timeout) || timeout < 0)
+                    timeout = System.Threading.Timeout.Infinite;
+                TcpClient client = new TcpClient();
+                bool answered = false;
+                // The timer closes the link when the time is up, which ends the read below.
+                using (new System.Threading.Timer(delegate
+                {
+                    if (!answered)
+                    {
+                        result.Code = ProcessTransResultCode.TimeOut;
+                        client.Close();
+                    }
+                }, null, timeout, System.Threading.Timeout.Infinite))
+                try
+                {
+                    client.Connect(CommSetting.DestIP, port);
+                    lock (this)
+                        link = client;
+                    StreamWriter writer = new StreamWriter(client.GetStream());
+                    writer.Write(sent);
+                    writer.Flush();
+                    StreamReader reader = new StreamReader(client.GetStream());
+                    string line;
+                    while ((line = reader.ReadLine()) != null && line.StartsWith("STATUS "))
+                        status = (int)Enum.Parse(typeof(ReportedAppStatus), line.Substring(7));
+                    if (line != "RESULT")
+                        throw new IOException("the terminal closed it without an answer.");
+                    Dictionary<string, string> fields = Wire.ReadFields(reader);
+                    answered = true;
+                    result.Code = ProcessTransResultCode.OK;
+                    Answer(fields);
+                    StringBuilder answer = new StringBuilder();
+                    foreach (KeyValuePair<string, string> kv in fields)
+                        answer.Append(Wire.Line(kv.Key, kv.Value));
+                    return answer.ToString();
+                }
+                catch (ObjectDisposedException e)
+                {
+                    throw new IOException(e.Message, e);
+                }
+                finally
+                {
+                    lock (this)
+                        link = null;
+                    client.Close();
+                }
+            }
+            return "";
+        }
+
+        /// <summary>Fills the response that matches the request; a signature sent as points is written to a file.</summary>
+        void Answer(Dictionary<string, string> fields)
+        {
+            string points;
+            if (fields.TryGetValue("SigPoints", out points))
+            {
+                string dir = (string)last.GetType().GetField("SigSavePath").GetValue(last);
+                dir = dir == "" ? AppDomain.CurrentDomain.BaseDirectory : dir;
+                string name = "Sig" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".txt";
+                File.WriteAllText(Path.Combine(dir, name), points);
+                fields["SigFileName"] = name;
+            }
+            Response response;
+            if (last is PaymentRequest)
+                response = PaymentResponse = new PaymentResponse();
+            else if (last is ManageRequest)
+                response = ManageResponse = new ManageResponse();
+            else if (last is BatchRequest)
+                response = BatchResponse = new BatchResponse();
+            else
+                response = ReportResponse = new ReportResponse();
+            response.Fill(fields);
         }
     }
 }

@@ -20,6 +20,14 @@ namespace POSLinkTest.Tests
         protected readonly string Dir = Path.Combine(Path.GetTempPath(), "poslinktest-" + Guid.NewGuid().ToString("N"));
         readonly System.Collections.Generic.List<Form> forms = new System.Collections.Generic.List<Form>();
 
+        static Ui()
+        {
+            // As under Application.Run, an exception in a message handler does not end the program:
+            // Mono's text boxes can throw while painting text that a worker thread is changing
+            // (Payment and Manage write their response boxes from the worker).
+            Application.ThreadException += delegate { };
+        }
+
         protected Ui()
         {
             Directory.CreateDirectory(Dir);
