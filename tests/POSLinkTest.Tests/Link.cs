@@ -4,6 +4,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using System.Windows.Forms;
 
 namespace POSLinkTest.Tests
 {
@@ -43,6 +44,33 @@ namespace POSLinkTest.Tests
             Set(comm, "RT_TB_DestPort", port);
             Set(comm, "RT_TB_TimeOut", timeOut);
             Click(comm, "RT_BN_STS");
+        }
+
+        protected MainWindow main;
+        protected Payment pay;
+
+        protected Payment Tab()
+        {
+            if (pay == null)
+            {
+                main = Show(new MainWindow());
+                pay = Get<Payment>(main, "pay_sample1");
+            }
+            return pay;
+        }
+
+        /// <summary>Sends a payment from the Payment tab and waits until Start is enabled again.</summary>
+        protected void Start(string tender, string trans, decimal amount, string tip = "", string origRefNum = "", string extData = "")
+        {
+            Tab();
+            Set(pay, "RT_CB_TenderType", tender);
+            Set(pay, "RT_CB_TransType", trans);
+            Get<NumericUpDown>(pay, "RT_NUD_Amount").Value = amount;
+            Set(pay, "RT_TB_TipAmt", tip);
+            Set(pay, "RT_TB_OrigRefNum", origRefNum);
+            Set(pay, "RT_TB_ExtData", extData);
+            Click(pay, "RT_BN_STP");
+            Pump(() => Get<Button>(pay, "RT_BN_STP").Enabled && !Get<Thread>(pay, "process2").IsAlive);
         }
 
         public override void Dispose()

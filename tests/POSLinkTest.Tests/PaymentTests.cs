@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -7,33 +8,6 @@ namespace POSLinkTest.Tests
 {
     public class PaymentTests : Link
     {
-        MainWindow main;
-        Payment pay;
-
-        Payment Tab()
-        {
-            if (pay == null)
-            {
-                main = Show(new MainWindow());
-                pay = Get<Payment>(main, "pay_sample1");
-            }
-            return pay;
-        }
-
-        /// <summary>Sends a payment from the Payment tab and waits until Start is enabled again.</summary>
-        void Start(string tender, string trans, decimal amount, string tip = "", string origRefNum = "", string extData = "")
-        {
-            Tab();
-            Set(pay, "RT_CB_TenderType", tender);
-            Set(pay, "RT_CB_TransType", trans);
-            Get<NumericUpDown>(pay, "RT_NUD_Amount").Value = amount;
-            Set(pay, "RT_TB_TipAmt", tip);
-            Set(pay, "RT_TB_OrigRefNum", origRefNum);
-            Set(pay, "RT_TB_ExtData", extData);
-            Click(pay, "RT_BN_STP");
-            Pump(() => Get<Button>(pay, "RT_BN_STP").Enabled && !Get<Thread>(pay, "process2").IsAlive);
-        }
-
         string Error(string tender = "CREDIT")
         {
             string message = null;
@@ -84,6 +58,95 @@ namespace POSLinkTest.Tests
             new POSLink.LogManagement { LogSwitchMode = false, LogLevel = 1, LogFileName = "pos" }.saveFile();
             Start("CREDIT", "SALE", 2m);
             Assert.Empty(Directory.GetFiles(Dir, "pos*.log"));
+        }
+
+        string Receipt()
+        {
+            string text = null;
+            When(f => f is Receipt || IsMessage(f), f =>
+            {
+                text = f is Receipt ? ((Receipt)f).print.Text : MessageText(f);
+                f.Close();
+            });
+            Click(Tab(), "ShowReceipt");
+            Application.DoEvents();
+            return text;
+        }
+
+        [Fact]
+        public void ReceiptOfAnApprovedChipSaleWithATip()
+        {
+            StartTerminal();
+            Assert.Equal("No Receipt!!", Receipt());
+            Set(pay, "RT_TB_SigSavePath", Dir);
+            Start("CREDIT", "SALE", 12.34m, tip: "100");
+            string receipt = Receipt();
+            Assert.Matches(@"Amount: +USD \$12\.34", receipt);
+            Assert.Matches(@"Tip Amt: +USD \$1\.00", receipt);
+            Assert.Matches(@"Total: +USD \$13\.34", receipt);
+            Assert.Matches("Auth Code: +" + Text(pay, "RS_TB_AuthCode"), receipt);
+            Assert.Matches(@"Entry: +Chip", receipt);
+            Assert.Contains("TVR:", receipt);
+            Assert.Contains("SIGNATURE", receipt);
+            Assert.Contains("MERCHANT COPY", receipt);
+            Assert.DoesNotContain("CUSTOMER COPY", receipt);
+            Assert.Contains("^0,65535^", File.ReadAllText(Path.Combine(Dir, Text(pay, "RS_TB_SigFileName"))));
+        }
+
+        [Fact]
+        public void ReceiptInGlobalStyleHasTwoCopiesAndADeclineItsOwnLayout()
+        {
+            StartTerminal();
+            WhenOpen<receiptSetting>(d =>
+            {
+                Get<ComboBox>(d, "Combo_ReceiptStyle").Text = "Global Style";
+                Click(d, "Button_OK");
+            });
+            Click(Tab(), "ReceiptSetting");
+            Start("DEBIT", "SALE", 20m);
+            string receipt = Receipt();
+            Assert.Contains("MERCHANT COPY", receipt);
+            Assert.Contains("CUSTOMER COPY", receipt);
+            Assert.Contains("PIN Verified", receipt);
+            Assert.Contains("Retain this copy", receipt);
+
+            Start("CREDIT", "SALE", 1000.01m);
+            Assert.Equal("000100", Text(pay, "RS_TB_ResultCode"));
+            receipt = Receipt();
+            Assert.Matches(@"Amount: +USD \$1000\.01", receipt);
+            Assert.Contains("DECLINED", receipt);
+            Assert.DoesNotContain("Auth Code", receipt);
+        }
+
+        [Fact]
+        public void VoidTakesAnApprovedPaymentOutAndAnUnknownOneIsNotFound()
+        {
+            StartTerminal();
+            Start("CREDIT", "SALE", 3m, extData: "<Account>5454545454545454</Account><MOTOECommerceOrderNum>77</MOTOECommerceOrderNum>");
+            Assert.Equal("MASTERCARD", Text(pay, "RS_TB_CardType"));
+            Assert.Equal("************5454", Text(pay, "RS_TB_BogusAccountNum"));
+            Assert.Contains("<PLEntryMode>0</PLEntryMode><MOTOECommerceOrderNum>77</MOTOECommerceOrderNum>", Text(pay, "RS_TB_ExtData"));
+            string refNum = Text(pay, "RS_TB_RefNum");
+            Start("CREDIT", "VOID", 3m, origRefNum: refNum);
+            Assert.Equal("000000", Text(pay, "RS_TB_ResultCode"));
+            Start("CREDIT", "VOID", 3m, origRefNum: refNum);
+            Assert.Equal("ORIGINAL NOT FOUND", Text(pay, "RS_TB_ResultTxt"));
+        }
+
+        [Fact]
+        public void CancelDuringTheWaitEndsThePaymentAbortedAndNoStatusBoxStays()
+        {
+            StartTerminal(waitMs: 20000);
+            Tab();
+            Set(pay, "RT_CB_TenderType", "CREDIT");
+            Set(pay, "RT_CB_TransType", "SALE");
+            Click(pay, "RT_BN_STP");
+            Pump(() => Application.OpenForms.Cast<Form>().Any(f => f.Text == "Ready for swipe card/input account"));
+            Click(pay, "RT_BN_CAN");
+            Pump(() => Get<Button>(pay, "RT_BN_STP").Enabled && !Get<Thread>(pay, "process2").IsAlive, 5000);
+            Assert.Equal("ABORTED", Text(pay, "RS_TB_ResultTxt"));
+            Pump(() => !Application.OpenForms.Cast<Form>().Any(f => f.Text.StartsWith("Ready for")));
+            Assert.True(TakesInput(main));
         }
     }
 }

@@ -114,14 +114,21 @@ namespace POSLinkTest.Tests
         /// <summary>Closes the next message box that opens, and hands on its text.</summary>
         protected static void WhenMessage(Action<string> seen)
         {
-            When(f => f.GetType().Name == "MessageBoxForm", f =>
+            When(IsMessage, f =>
             {
-                seen((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
+                seen(MessageText(f));
                 f.Close();
             });
         }
 
-        static void When(Func<Form, bool> match, Action<Form> act)
+        protected static bool IsMessage(Form f) { return f.GetType().Name == "MessageBoxForm"; }
+
+        protected static string MessageText(Form box)
+        {
+            return (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+        }
+
+        protected static void When(Func<Form, bool> match, Action<Form> act)
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += delegate
