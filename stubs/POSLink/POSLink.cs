@@ -399,10 +399,10 @@ namespace POSLink
         {
             LogManagement log = LogManagement.Load();
             ProcessTransResult result = new ProcessTransResult();
-            string answer = "";
+            string sent = "", answer = "";
             try
             {
-                answer = Exchange(result);
+                answer = Exchange(result, ref sent);
             }
             catch (SocketException e)
             {
@@ -411,9 +411,14 @@ namespace POSLink
             }
             catch (IOException e)
             {
-                result.Code = result.Code == ProcessTransResultCode.TimeOut ? result.Code : ProcessTransResultCode.ERROR;
-                result.Msg = result.Code == ProcessTransResultCode.TimeOut ? "No answer from the terminal within " + CommSetting.TimeOut + " ms."
-                    : "The connection to the terminal broke: " + e.Message;
+                // The timer has set TimeOut when it closed the link; any other break is an error.
+                if (result.Code == ProcessTransResultCode.TimeOut)
+                    result.Msg = "No answer from the terminal within " + CommSetting.TimeOut + " ms.";
+                else
+                {
+                    result.Code = ProcessTransResultCode.ERROR;
+                    result.Msg = "The connection to the terminal broke: " + e.Message;
+                }
             }
             finally
             {
@@ -425,12 +430,10 @@ namespace POSLink
             return result;
         }
 
-        string sent = "";
-
-        string Exchange(ProcessTransResult result)
+        /// <summary>Sends the request (kept in sent for the log) and gives the answer's text.</summary>
+        string Exchange(ProcessTransResult result, ref string sent)
         {
             int port, timeout;
-            sent = "";
             result.Code = ProcessTransResultCode.ERROR;
             if (last == null)
                 result.Msg = "No request was set.";

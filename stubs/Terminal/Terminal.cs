@@ -295,12 +295,9 @@ namespace Terminal
         /// <summary>Count and amount by tender and by card brand; a return counts against the sales.</summary>
         long Totals(IEnumerable<Record> records)
         {
-            foreach (string name in new[] { "Credit", "Debit", "EBT", "Gift", "Loyalty", "Cash", "CHECK", "Visa", "MasterCard", "AMEX", "Diners",
-                "Discover", "JCB", "enRoute", "Extended" })
-            {
-                a[name + "Count"] = "0";
-                a[name + "Amount"] = "0";
-            }
+            string[] names = { "Credit", "Debit", "EBT", "Gift", "Loyalty", "Cash", "CHECK", "Visa", "MasterCard", "AMEX", "Diners",
+                "Discover", "JCB", "enRoute", "Extended" };
+            Dictionary<string, long> count = names.ToDictionary(n => n, n => 0L), amounts = names.ToDictionary(n => n, n => 0L);
             long total = 0;
             foreach (Record r in records)
             {
@@ -309,9 +306,14 @@ namespace Terminal
                 foreach (string name in new[] { Name(Tenders, r.Tender), Name(Cards, r.Card) })
                     if (name != null)
                     {
-                        a[name + "Count"] = (long.Parse(a[name + "Count"]) + 1).ToString();
-                        a[name + "Amount"] = (long.Parse(a[name + "Amount"]) + amount).ToString();
+                        count[name]++;
+                        amounts[name] += amount;
                     }
+            }
+            foreach (string name in names)
+            {
+                a[name + "Count"] = count[name].ToString();
+                a[name + "Amount"] = amounts[name].ToString();
             }
             return total;
         }

@@ -8,11 +8,11 @@ namespace POSLinkTest.Tests
 {
     public class PaymentTests : Link
     {
-        string Error(string tender = "CREDIT")
+        string Error()
         {
             string message = null;
             WhenMessage(text => message = text);
-            Start(tender, "SALE", 1m);
+            Start("CREDIT", "SALE", 1m);
             return message;
         }
 
