@@ -1714,9 +1714,10 @@ namespace POSLinkTest
             // above.
             POSLink.ProcessTransResult ptr = pl.ProcessTrans();
             while (iThreadRunFlag != 1) ;
-            // Gives ShowDialog 100 ms after the flag is set to actually open the dialog before it
-            // is closed.
-            System.Threading.Thread.Sleep(100);
+            // Waits until ShowDialog has the dialog up, or its thread has ended: a close sent
+            // before that is lost and the dialog would stay open.
+            while (waitingThread.IsAlive && !(waitform_sample1.IsHandleCreated && waitform_sample1.Visible))
+                System.Threading.Thread.Sleep(10);
             // Invoke runs the close on this control's UI thread. Failures to close are ignored so
             // the result handling below still runs.
             this.Invoke(new System.Windows.Forms.MethodInvoker(() =>

@@ -293,13 +293,10 @@ namespace POSLinkTest
         }
 
         delegate void myDelegate1();
-        private void threadTrans()
-        {
-        }
 
         /// <summary>
-        /// Worker-thread body: sends the prepared request, then fills the reply fields or reports a
-        /// timeout or an error.
+        /// Worker-thread body: sends the prepared request, then threadTrans fills the reply fields
+        /// or reports a timeout or an error.
         /// </summary>
         private void Run1()
         {
@@ -307,9 +304,13 @@ namespace POSLinkTest
             // This blocks the worker thread until the terminal answers, times out, or fails. Every
             // outcome below then falls through to re-enable the send button.
             result = pg.ProcessTrans();
-            // Invoke waits until the UI thread has run the empty method, so the steps below start
-            // only after the UI thread has processed pending messages.
+            // Invoke waits until the UI thread has run threadTrans, which shows the outcome there:
+            // Mono's controls may only be touched from their own thread.
             this.Invoke(del);
+        }
+
+        private void threadTrans()
+        {
             // The wait form is closed before any message box appears, so an error dialog is never
             // covered by the wait window.
             waitform_sample1.Close();
@@ -406,9 +407,8 @@ namespace POSLinkTest
         private void RT_BN_PCC_Click(object sender, EventArgs e)
         {
             GB_Manage_Response.Visible = false;
-            // Run1 runs on a worker thread and writes to text boxes, the wait form and the button
-            // directly. This turns off the debugger check that would otherwise throw
-            // InvalidOperationException on those cross-thread control accesses.
+            // Run1 runs on a worker thread and shows the reply on the UI thread, through
+            // threadTrans. This turns off the debugger check on cross-thread control accesses.
             Control.CheckForIllegalCrossThreadCalls = false;
             // The send button stays disabled until Run1 finishes, so only one request is in flight
             // at a time on the shared PosLink and result fields.

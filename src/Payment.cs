@@ -43,11 +43,6 @@ namespace POSLinkTest
         Extdata_1 extData = new Extdata_1();                    //Create Extdata compose object
         receiptSetting m_setting = new receiptSetting();            //Create setting receipt object
        
-        void threadTrans()
-        {
-            
-        }
-
         //Trans thread
         private void Run1()
         {
@@ -55,9 +50,16 @@ namespace POSLinkTest
 
             result = pg.ProcessTrans();                                                    //Start Processing Transaction
 
-            // Invoke blocks until the UI thread has run the callback, so the wait form is closed
-            // only once the UI thread is handling messages again.
+            // Invoke blocks until the UI thread has run the callback, which closes the wait form
+            // and shows the result there: Mono's controls may only be touched from their own thread.
             this.Invoke(del);
+            // Run2 loops forever, so this abort is the only thing that stops status polling once
+            // the transaction has returned.
+            process2.Abort();
+        }
+
+        void threadTrans()
+        {
             waitform_sample1.Close();
             
 
@@ -70,8 +72,6 @@ namespace POSLinkTest
                 //=============================View Response value Start=============================//
                 if (rsp != null && rsp.ResultCode != null)
                 {
-                    // These assignments run on the worker thread and rely on the cross-thread
-                    // check being switched off in the click handler.
                     RS_TB_ResultCode.Text = rsp.ResultCode;                             
                     RS_TB_ResultTxt.Text = rsp.ResultTxt;
                     RS_TB_RefNum.Text = rsp.RefNum;
@@ -117,10 +117,6 @@ namespace POSLinkTest
             // request.
             RT_BN_STP.Enabled = true;
             RT_BN_CAN.Enabled = true;
-            // Run2 loops forever, so this abort is the only thing that stops status polling once
-            // the transaction has returned.
-            process2.Abort();
-
         }
         void Run2()
         {
@@ -176,8 +172,8 @@ namespace POSLinkTest
         private void ProcessCreditCard_Click(object sender, EventArgs e)
         {
             GB_Payment_Response.Visible = false;                                                                //Hide response box.
-            // Lets Run1 write the response text boxes directly from its worker thread without an
-            // InvalidOperationException. The setting applies to the whole process.
+            // Turns off the check on cross-thread control calls for the whole process. Run1 shows
+            // the response on the UI thread, through threadTrans.
             Control.CheckForIllegalCrossThreadCalls = false;
 
 

@@ -90,9 +90,10 @@ namespace POSLinkTest
             // dialog on its own thread stays responsive meanwhile.
             ProcessTransResult result = posLink.ProcessTrans();
             while (iThreadRunFlag != 1) ;
-            // The flag is set just before ShowDialog, so this short pause gives the dialog time to
-            // become visible before Close is sent to it.
-            System.Threading.Thread.Sleep(100);
+            // The flag is set just before ShowDialog, so this waits until the dialog is up, or its
+            // thread has ended, before Close is sent to it: a close sent earlier is lost.
+            while (t.IsAlive && !(waitform_sample1.IsHandleCreated && waitform_sample1.Visible))
+                System.Threading.Thread.Sleep(10);
             // The wait dialog belongs to the other thread, so it is closed through Invoke; if it
             // was already disposed or not yet shown, the exception is swallowed and the report
             // still shows.

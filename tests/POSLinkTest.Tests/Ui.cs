@@ -20,14 +20,6 @@ namespace POSLinkTest.Tests
         protected readonly string Dir = Path.Combine(Path.GetTempPath(), "poslinktest-" + Guid.NewGuid().ToString("N"));
         readonly System.Collections.Generic.List<Form> forms = new System.Collections.Generic.List<Form>();
 
-        static Ui()
-        {
-            // As under Application.Run, an exception in a message handler does not end the program:
-            // Mono's text boxes can throw while painting text that a worker thread is changing
-            // (Payment and Manage write their response boxes from the worker).
-            Application.ThreadException += delegate { };
-        }
-
         protected Ui()
         {
             Directory.CreateDirectory(Dir);
@@ -111,12 +103,15 @@ namespace POSLinkTest.Tests
             When(f => f is T, f => act((T)f));
         }
 
-        /// <summary>Closes the next message box that opens, and hands on its text.</summary>
+        /// <summary>
+        /// Closes the next message box that opens, and hands on its text; a box that a worker
+        /// thread opened is told apart, as Mono can crash on controls used off the UI thread.
+        /// </summary>
         protected static void WhenMessage(Action<string> seen)
         {
             When(IsMessage, f =>
             {
-                seen(MessageText(f));
+                seen(f.InvokeRequired ? "opened off the UI thread" : MessageText(f));
                 f.Close();
             });
         }
