@@ -36,7 +36,7 @@ namespace POSLinkTest
             if (!System.IO.File.Exists("commsetting.ini"))
                 return;
             
-            System.IO.FileStream inputStream = new System.IO.FileStream("commsetting.ini", System.IO.FileMode.OpenOrCreate);
+            System.IO.FileStream inputStream = new System.IO.FileStream("commsetting.ini", System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.Read);
             System.IO.StreamReader reader = new System.IO.StreamReader(inputStream);
 
             string lineStr;

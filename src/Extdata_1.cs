@@ -183,6 +183,34 @@ namespace POSLinkTest
 
             RT_TB_DestinationZipCode.Text = "";
 
+            RT_TB_DiscountAmt.Text = "";
+
+            RT_TB_OrderDate.Text = "";
+
+            RT_TB_LocalTax.Text = "";
+
+            RT_TB_FreightAmt.Text = "";
+
+            RT_TB_VATTaxAmt.Text = "";
+
+            RT_TB_NationalTax.Text = "";
+
+            RT_TB_DutyAmt.Text = "";
+
+            RT_TB_VATTaxRate.Text = "";
+
+            RT_TB_CustomerTaxID.Text = "";
+
+            RT_TB_ShipFromZipCode.Text = "";
+
+            RT_TB_AlternateTaxAmt.Text = "";
+
+            RT_TB_SummaryCommodityCode.Text = "";
+
+            RT_TB_VATInvoiceRefNum.Text = "";
+
+            RT_TB_AlternateTaxID.Text = "";
+
             RT_TB_ReceiptPrint.Text = "";
 
             RT_TB_GatewayID.Text = "";

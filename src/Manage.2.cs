@@ -124,7 +124,9 @@ namespace POSLinkTest
                     }
                     catch (Exception) { }
                 }
+                blackPen.Dispose();
             }
+            g.Dispose();
             SigReader.Close();
             f.SigImageBox.Image = bmp;
             f.Show();
@@ -142,7 +144,7 @@ namespace POSLinkTest
             if (!File.Exists("commsetting.ini")) { return; }
             CommSetting com = new CommSetting();
             string strLineOne;
-            FileStream fs = new FileStream("commsetting.ini", System.IO.FileMode.OpenOrCreate);
+            FileStream fs = new FileStream("commsetting.ini", System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.Read);
             StreamReader m_streamReader = new StreamReader((Stream)fs);
             int nIndex;
             string OneComInfo = "";

@@ -448,16 +448,22 @@ namespace POSLinkTest
             mg.DisplayMessage = RT_TB_DisplayMessage.Text;
             mg.ImagePath = RT_TB_ImagePath.Text;
             mg.ImageName = RT_TB_ImageNum.Text;
-            // An empty Upload box is sent as 0. Any other text goes through Convert.ToInt32, which
-            // throws FormatException for non-numeric text such as "abc" and OverflowException for
-            // values beyond Int32. This happens on the UI thread before the wait form is shown.
+            // An empty Upload box is sent as 0. Any other text goes through Convert.ToInt32; text
+            // that is not a number, such as "abc", or overflows Int32 is sent as 0 too.
             if (string.IsNullOrEmpty(RT_TB_Upload.Text))
             {
                 mg.Upload =Convert.ToInt32("0");
             }
             else
             {
-                mg.Upload = Convert.ToInt32(RT_TB_Upload.Text);
+                try
+                {
+                    mg.Upload = Convert.ToInt32(RT_TB_Upload.Text);
+                }
+                catch (Exception)
+                {
+                    mg.Upload = 0;
+                }
             }
             
             mg.HRefNum = RT_TB_HREFNum.Text;
@@ -496,10 +502,8 @@ namespace POSLinkTest
             mg.TaxAmt = RT_TB_TaxAmount.Text;
             mg.TipAmt = RT_TB_TipAmount.Text;
             mg.SurchargeAmt = RT_TB_MerchantFee.Text;
-            // Currency and country are always sent as the fixed string "0840". The currency and
-            // country code boxes on the form are not read.
-            mg.CurrencyCode = "0840";
-            mg.CountryCode = "0840";
+            mg.CurrencyCode = RT_TB_CurrencyCode.Text;
+            mg.CountryCode = RT_TB_CountryCode.Text;
             mg.MerchantDecision = RT_TB_MerchantDecision.Text;
             mg.OnlineAuthorizationResult = RT_TB_OnlineAuthResult.Text;
             mg.ResponseCode = RT_TB_ResponseCode.Text;

@@ -129,12 +129,9 @@ namespace POSLinkTest
         private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
             String temp = comboBox1.SelectedItem.ToString();
-            // A different type starts a fresh string. Because the text box is cleared below, the
-            // next Add must write the new type's prefix instead of "|".
-            if (selectIndex != temp)
-            {
-                passthruFlag = 0;
-            }
+            // Every case below clears the text box, so the next Add must write the type's prefix
+            // instead of "|", even when the same type is chosen again.
+            passthruFlag = 0;
             selectIndex = temp;
             switch (temp)
             {

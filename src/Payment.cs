@@ -353,7 +353,7 @@ namespace POSLinkTest
 
             CommSetting comm = new CommSetting();
             string line;
-            FileStream fs = new FileStream("commsetting.ini", System.IO.FileMode.OpenOrCreate);
+            FileStream fs = new FileStream("commsetting.ini", System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.Read);
             StreamReader S_read = new StreamReader(fs);
             int p;
             string leftString = "";
@@ -446,7 +446,7 @@ namespace POSLinkTest
                 str = str + "\n";
 
                 blank = 32 - msg.Length;
-                str = str.PadLeft(blank / 2);
+                str = str + "".PadLeft(blank / 2);
                 str = str + msg;
                 str = str + "\n";
             }
@@ -493,7 +493,7 @@ namespace POSLinkTest
                 else
                 {
                     blank = 32 - right.Length;
-                    str = str.PadRight(blank);
+                    str = str + "".PadRight(blank);
                     str = str + right;
                 }
 

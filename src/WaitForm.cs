@@ -77,6 +77,8 @@ namespace POSLinkTest
             tt.Interval = 1000;
             tt.Tick += new EventHandler(timer_Tick);
             tt.Enabled = true;
+            // The timer stops with the form, so no tick runs on its closed labels.
+            FormClosed += delegate { tt.Dispose(); };
         }
 
     }

@@ -1,3 +1,5 @@
+using System;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -40,6 +42,9 @@ namespace POSLinkTest.Tests
                     Set(d, "RT_ACCOUNT", "4000123412341234");
                     Get<ComboBox>(d, "RT_CB_Trans").Text = "RETURN";
                     bool first = round == 0;
+                    // A tax field filled once is blank when the dialog opens again.
+                    if (first)
+                        Set(d, "RT_TB_LocalTax", "1.25");
                     WhenOpen<Passthru>(p =>
                     {
                         // The same dialog shows again with its entries as they were: OK alone gives them again.
@@ -53,7 +58,7 @@ namespace POSLinkTest.Tests
                 Click(pay, "BT_EXTDATA");
                 Application.DoEvents();
                 Assert.Equal("<Account>4000123412341234</Account><PassthruData>FLEET:01,10.00,2.50,4,GAL|02,10.00,2.50,4,GAL</PassthruData>"
-                    + "<OrigTransType>02</OrigTransType>", Text(pay, "RT_TB_ExtData"));
+                    + (round == 0 ? "<LocalTax>1.25</LocalTax>" : "") + "<OrigTransType>02</OrigTransType>", Text(pay, "RT_TB_ExtData"));
                 Assert.True(TakesInput(main));
             }
         }
@@ -79,6 +84,19 @@ namespace POSLinkTest.Tests
             Click(p, "BT_Add");
             Assert.Equal("It shouldn't be null!", warning);
             Assert.Equal("", Text(p, "TB_Passthru"));
+        }
+
+        [Fact]
+        public void PassthruTypeChosenAgainStartsAFreshString()
+        {
+            Passthru p = Show(new Passthru());
+            AddTwoFleetEntries(p);
+            // Windows raises SelectedIndexChanged when the item already chosen is picked again; Mono does not.
+            typeof(ComboBox).GetMethod("OnSelectedIndexChanged", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Get<ComboBox>(p, "comboBox1"), new object[] { EventArgs.Empty });
+            Set(p, "TB_Name", "03");
+            Click(p, "BT_Add");
+            Assert.Equal("FLEET:03,,,,", Text(p, "TB_Passthru"));
         }
     }
 }

@@ -94,14 +94,15 @@ namespace POSLinkTest.Tests
         }
 
         [Fact]
-        public void TheLayoutShowsTheCommandsFieldsAndAnEmptyUploadSendsZero()
+        public void TheLayoutShowsTheCommandsFieldsAndAnEmptyOrNonNumericUploadSendsZero()
         {
             Get<ComboBox>(tab, "RT_CB_TransType").Text = "GETVAR";
             Assert.True(Get<Control>(tab, "RT_TB_VarName4").Visible);
             Assert.False(Get<Control>(tab, "RT_TB_ImagePath").Visible);
             Send("INIT", "RT_TB_Upload", "");
-            Assert.Contains("MANAGE TransType=INIT", Screen.ToString());
-            Assert.Contains("Upload=0", Screen.ToString());
+            Send("DOSIGNATURE", "RT_TB_Upload", "abc");
+            Assert.Contains("MANAGE TransType=INIT Upload=0", Screen.ToString());
+            Assert.Contains("MANAGE TransType=DOSIGNATURE Upload=0", Screen.ToString());
         }
     }
 }
